@@ -1,0 +1,19 @@
+namespace App.Licensing {
+    using System;
+    using System.Windows.Data;
+
+    [ValueConversion(typeof(Boolean), typeof(Boolean))]
+    public sealed class BoolConverter : IValueConverter {
+        public BoolConverter() {
+        }
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
+            if (SingletonHolder096.Invoke(targetType, SingletonHolder111.Invoke(typeof(bool).TypeHandle)))
+                throw ExceptionFactory.Invoke(StringTableReader.ReadString(982));
+            return (bool) value;
+        }
+    
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
+            throw SingletonHolder058.Invoke();
+        }
+    }
+}
