@@ -22,7 +22,7 @@ namespace App.Licensing {
             // object.
             this.DataContext = vm;
             // Runs after InitializeComponent so the bindings already exist when Title changes.
-            vm.Title = SingletonHolder061.Call(LicenseSettings.GetInstance());
+            vm.Title = SingletonHolder061.Invoke(LicenseSettings.GetInstance());
         }
         
         /// <summary>

@@ -83,7 +83,7 @@ namespace App.Licensing
         /// </summary>
         protected override System.Net.WebRequest GetWebRequest(System.Uri address)
         {
-            System.Net.WebRequest num = SingletonHolder086.Invoke(this, address);
+            System.Net.WebRequest num = base.GetWebRequest(address);
             MonitorMarker.Apply(num, CookieProvider.Invoke(this));
             return num;
         }

@@ -45,7 +45,7 @@ namespace App.Licensing
                 return;
             }
             bool flag = false;
-            try { flag = VerifyLicense(vm.SerialKey.Trim()); }
+            try { flag = VerifyLicense(vm.LicenseKey.Trim()); }
             catch (Exception)
             {
                 MessageBox.Show("注册信息输入不正确,请携带付款凭证代劦", "提示", MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -60,9 +60,9 @@ namespace App.Licensing
             else
             {
                 YouViewer.LicenseInfo info = new YouViewer.LicenseInfo();
-                info.RegName = vm.UserName.Trim();
-                info.RegEmail = vm.Email.Trim();
-                info.SN = RemoveSeparators(vm.SerialKey.Trim());
+                info.UserName = vm.UserName.Trim();
+                info.UserEmail = vm.UserEmail.Trim();
+                info.LicenseKey = RemoveSeparators(vm.LicenseKey.Trim());
                 LicenseStore.Save(info);
                 vm.IsLicensed = true;
                 NameBox.IsEnabled = false;
