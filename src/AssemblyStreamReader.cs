@@ -15,9 +15,9 @@ namespace App.Licensing {
             inflatedStream = default(System.IO.MemoryStream);
             decryptedCapacity = int.MaxValue;
             inflatedCapacity = int.MinValue;
-            decryptedStream = MemoryStreamFactory.Invoke(0);
-            inflatedStream = MemoryStreamFactory.Invoke(0);
-            syncRoot = CommandMarker.Invoke();
+            decryptedStream = new System.IO.MemoryStream(0);
+            inflatedStream = new System.IO.MemoryStream(0);
+            syncRoot = new object();
         }
 
         private static readonly object syncRoot;
@@ -35,22 +35,22 @@ namespace App.Licensing {
 
 		private static byte[] GetPublicKeyToken(System.Reflection.Assembly assembly) {
 			try {
-				string fullName = AssemblyNameGetter.Call(assembly);
-				int index = MemoryMarker.Call(fullName, "PublicKeyToken=");
+				string fullName = assembly.FullName;
+				int index = fullName.IndexOf("PublicKeyToken=");
 				if (index < 0) {
-					index = MemoryMarker.Call(fullName, "publickeytoken=");
+					index = fullName.IndexOf("publickeytoken=");
 				}
 				if (index < 0) {
 					return null;
 				}
 				index += 15;
-				if (CharAtGetter.Call(fullName, index) == 'n' || CharAtGetter.Call(fullName, index) == 'N') {
+				if (fullName[index] == 'n' || fullName[index] == 'N') {
 					return null;
 				}
-				string tokenText = ClientMarker.Call(fullName, index, 16);
-				long tokenValue = SingletonHolder113.Invoke(tokenText, System.Globalization.NumberStyles.HexNumber);
-				byte[] token = SingletonHolder046.Invoke(tokenValue);
-				ArrayReverser.Invoke(token);
+				string tokenText = fullName.Substring(index, 16);
+				long tokenValue = long.Parse(tokenText, System.Globalization.NumberStyles.HexNumber);
+				byte[] token = System.BitConverter.GetBytes(tokenValue);
+				System.Array.Reverse(token);
 				return token;
 			} catch {}
 			return null;
@@ -58,12 +58,11 @@ namespace App.Licensing {
 
 		internal static byte[] ReadLocked(System.IO.Stream source) {
 			byte[] result;
-			object lockTaken;
-			Gable.Invoke(lockTaken = syncRoot);
+			System.Threading.Monitor.Enter(syncRoot);
 			try {
 				result = DecodeStream(97L, source);
 			} finally {
-				ConfigMarker.Invoke(lockTaken);
+				System.Threading.Monitor.Exit(syncRoot);
 			}
 			return result;
 		}
@@ -79,18 +78,18 @@ namespace App.Licensing {
 		internal static byte[] DecodeStream(long magic, System.IO.Stream source) {
 			System.IO.Stream current = source;
 			System.IO.MemoryStream result = null;
-			ushort flags = (ushort) ReadByteCall.Call(source);
+			ushort flags = (ushort) source.ReadByte();
 			flags = (ushort) ~flags;
 			for (int index = 1; index < 4; index++) {
-				int skipped = ReadByteCall.Call(source);
+				source.ReadByte();
 			}
 			if ((flags & 2) != 0) {
-				System.Security.Cryptography.DESCryptoServiceProvider des = DesFactory.Invoke();
+				System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
 				byte[] key = new byte[8];
-				int keyRead = StreamRead.Call(source, key, 0, 8);
-				ScannerMarker.Call(des, key);
+				source.Read(key, 0, 8);
+				des.Key = key;
 				byte[] iv = new byte[8];
-				int ivRead = StreamRead.Call(source, iv, 0, 8);
+				source.Read(iv, 0, 8);
 				bool emptyIv = true;
 				foreach (byte value in iv) {
 					if (value != 0) {
@@ -99,38 +98,38 @@ namespace App.Licensing {
 					}
 				}
 				if (emptyIv) {
-					iv = GetPublicKeyToken(HeaderMarker.Invoke());
+					iv = GetPublicKeyToken(Assembly.GetExecutingAssembly());
 				}
-				IvSetter.Call(des, iv);
+				des.IV = iv;
 				if (decryptedStream == null) {
 					if (decryptedCapacity == int.MaxValue) {
-						SingletonHolder036.Call(decryptedStream, (int) SingletonHolder118.Call(source));
+						decryptedStream.Capacity = (int) source.Length;
 					} else {
-						SingletonHolder036.Call(decryptedStream, decryptedCapacity);
+						decryptedStream.Capacity = decryptedCapacity;
 					}
 				}
-				SingletonHolder013.Call(decryptedStream, 0L);
+				decryptedStream.Position = 0L;
 				{
-					System.Security.Cryptography.ICryptoTransform transform = UpdaterMarker.Call(des);
+					System.Security.Cryptography.ICryptoTransform transform = des.CreateDecryptor();
 					{
-						int inputSize = InputBlockSize.Call(transform);
+						int inputSize = transform.InputBlockSize;
 						{
-							byte[] output = new byte[OutputBlockSize.Call(transform)];
+							byte[] output = new byte[transform.OutputBlockSize];
 							{
-								byte[] input = new byte[InputBlockSize.Call(transform)];
+								byte[] input = new byte[transform.InputBlockSize];
 								{
-									int position = (int) PositionGetter.Call(source);
-									while (position + inputSize < SingletonHolder118.Call(source)) {
-										int read = StreamRead.Call(source, input, 0, inputSize);
-										int written = EventMarker.Call(transform, input, 0, inputSize, output, 0);
-										StreamWrite.Call(decryptedStream, output, 0, written);
+									int position = (int) source.Position;
+									while (position + inputSize < source.Length) {
+										source.Read(input, 0, inputSize);
+										int written = transform.TransformBlock(input, 0, inputSize, output, 0);
+										decryptedStream.Write(output, 0, written);
 										position += inputSize;
 									}
-									StreamRead.Call(source, input, 0, (int) (SingletonHolder118.Call(source) - position));
-									byte[] last = SingletonHolder024.Call(transform, input, 0, (int) (SingletonHolder118.Call(source) - position));
-									StreamWrite.Call(decryptedStream, last, 0, last.Length);
+									source.Read(input, 0, (int) (source.Length - position));
+									byte[] last = transform.TransformFinalBlock(input, 0, (int) (source.Length - position));
+									decryptedStream.Write(last, 0, last.Length);
 									current = decryptedStream;
-									SingletonHolder013.Call(current, 0L);
+									current.Position = 0L;
 									result = decryptedStream;
 								}
 							}
@@ -141,30 +140,30 @@ namespace App.Licensing {
 			if ((flags & 8) != 0) {
 				if (inflatedStream == null) {
 					if (inflatedCapacity == int.MinValue) {
-						SingletonHolder036.Call(inflatedStream, (int) SingletonHolder118.Call(current) * 2);
+						inflatedStream.Capacity = (int) current.Length * 2;
 					} else {
-						SingletonHolder036.Call(inflatedStream, inflatedCapacity);
+						inflatedStream.Capacity = inflatedCapacity;
 					}
 				}
-				SingletonHolder013.Call(inflatedStream, 0L);
-				System.IO.Compression.DeflateStream inflater = CounterMarker.Invoke(current, System.IO.Compression.CompressionMode.Decompress);
+				inflatedStream.Position = 0L;
+				System.IO.Compression.DeflateStream inflater = new System.IO.Compression.DeflateStream(current, System.IO.Compression.CompressionMode.Decompress);
 				int bufferSize = 1000;
 				byte[] buffer = new byte[bufferSize];
 				int count;
 				do {
-					count = StreamRead.Call(inflater, buffer, 0, bufferSize);
+					count = inflater.Read(buffer, 0, bufferSize);
 					if (count > 0) {
-						StreamWrite.Call(inflatedStream, buffer, 0, count);
+						inflatedStream.Write(buffer, 0, count);
 					}
 				} while (count >= bufferSize);
 				result = inflatedStream;
 			}
 			if (result != null) {
-				return ToArrayCall.Call(result);
+				return result.ToArray();
 			}
 			{
-				byte[] raw = new byte[SingletonHolder118.Call(source) - PositionGetter.Call(source)];
-				int rawRead = StreamRead.Call(source, raw, 0, raw.Length);
+				byte[] raw = new byte[source.Length - source.Position];
+				source.Read(raw, 0, raw.Length);
 				return raw;
 			}
 		}
