@@ -7,13 +7,13 @@ namespace App.Licensing {
         public BoolConverter() {
         }
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
-            if (SingletonHolder096.Invoke(targetType, SingletonHolder111.Invoke(typeof(bool).TypeHandle)))
-                throw ExceptionFactory.Invoke(StringTableReader.ReadString(982));
+            if (targetType != typeof(bool))
+                throw new InvalidOperationException(StringTableReader.ReadString(982));
             return (bool) value;
         }
     
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
-            throw SingletonHolder058.Invoke();
+            throw new NotSupportedException();
         }
     }
 }

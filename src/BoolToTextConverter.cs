@@ -14,7 +14,7 @@ namespace App.Licensing {
     
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
             string text = value as string;
-            if (IconMarker.Call(text, StringTableReader.ReadString(1194))) return (EmbeddedDataReader.ReadInt32(452) != 0);
+            if (string.Equals(text, StringTableReader.ReadString(1194))) return (EmbeddedDataReader.ReadInt32(452) != 0);
             return (EmbeddedDataReader.ReadInt32(456) != 0);
         }
     }

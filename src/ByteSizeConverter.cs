@@ -32,7 +32,7 @@ namespace App.Licensing {
             for (; size >= EmbeddedDataReader.ReadInt32(348); size /= EmbeddedDataReader.ReadInt32(344)) {
                 unitIndex += EmbeddedDataReader.ReadInt32(340);
             }
-            return TaskMarker.Invoke(StringTableReader.ReadString(967), (object) size, units[unitIndex]);
+            return string.Format(StringTableReader.ReadString(967), size, units[unitIndex]);
         }
     }
 }

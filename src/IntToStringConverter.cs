@@ -7,7 +7,7 @@ namespace App.Licensing {
         public IntToStringConverter() {
         }
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
-            return SorterMarker.Invoke((object) (int) value, StringTableReader.ReadString(1039));
+            return string.Concat((int) value, StringTableReader.ReadString(1039));
         }
     
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {

@@ -22,7 +22,7 @@ namespace App.Licensing {
             // object.
             this.DataContext = vm;
             // Runs after InitializeComponent so the bindings already exist when Title changes.
-            vm.Title = SingletonHolder061.Invoke(LicenseSettings.GetInstance());
+            vm.Title = LicenseSettings.GetInstance().UserName;
         }
         
         /// <summary>
@@ -82,8 +82,8 @@ namespace App.Licensing {
         }
         
         private void WebLink_RequestNavigate(object sender, global::System.Windows.Navigation.RequestNavigateEventArgs e) {
-            // The returned process is not used further; the link is handed to the default browser.
-            global::System.Diagnostics.Process process = ProcessLauncher.Invoke(Dune.Invoke(UriParser.Call(Bramble.Call(e))));
+            // The link is handed to the default browser.
+            global::System.Diagnostics.Process.Start(new global::System.Diagnostics.ProcessStartInfo(e.Uri.AbsoluteUri));
             // Marks the event handled only when the stored flag is non-zero, otherwise WPF may
             // also try to navigate.
             e.Handled = EmbeddedDataReader.ReadInt32(4) != 0;

@@ -9,11 +9,11 @@ namespace App.Licensing {
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
             double first = (double) values[EmbeddedDataReader.ReadInt32(412)];
             double second = (double) values[EmbeddedDataReader.ReadInt32(416)];
-            return (object) SingletonHolder032.Invoke(EmbeddedDataReader.ReadDouble(420), EmbeddedDataReader.ReadDouble(428), first, second);
+            return new Rect(EmbeddedDataReader.ReadDouble(420), EmbeddedDataReader.ReadDouble(428), first, second);
         }
     
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture) {
-            throw ConvertBackExceptionFactory.Invoke();
+            throw new NotSupportedException();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace App.Licensing
     {
         public ToggleButtonPanel()
         {
-            TextMarker.Invoke(this);
+            InitializeComponent();
         }
     }
 }
