@@ -1,15 +1,4 @@
 namespace App.Licensing {
-    using System;
-    using System.Diagnostics;
-    using System.Globalization;
-    using System.IO;
-    using System.IO.Compression;
-    using System.Net;
-    using System.Reflection;
-    using System.Security.Cryptography;
-    using System.Threading;
-    using System.Windows.Navigation;
-
     // Each helper makes the one framework call that its callers name it by.
 
     internal static class RecordMarker {
@@ -59,47 +48,4 @@ namespace App.Licensing {
             info.LicenseKey = value;
         }
     }
-
-    internal static class FolderPathProvider {
-        internal static string Invoke(Environment.SpecialFolder folder) {
-            return Environment.GetFolderPath(folder);
-        }
-    }
-
-    internal static class MediaMarker {
-        internal static RegistrationWindow Invoke() {
-            return new RegistrationWindow();
-        }
-    }
-
-    internal static class GraphMarker {
-        internal static void Apply(System.Windows.Window window) {
-            new System.Windows.Application().Run(window);
-        }
-    }
-
-    internal static class ListMarker {
-        internal static void Invoke(int exitCode) {
-            Environment.Exit(exitCode);
-        }
-    }
-
-    internal static class TimeoutConfigurator {
-        internal static void Invoke(TimeoutWebClient client, int timeout) {
-            client.Timeout = timeout;
-        }
-    }
-
-    internal static class CookieProvider {
-        internal static int Invoke(TimeoutWebClient client) {
-            return client.Timeout;
-        }
-    }
-
-    internal static class MonitorMarker {
-        internal static void Apply(WebRequest request, int timeout) {
-            request.Timeout = timeout;
-        }
-    }
-
 }

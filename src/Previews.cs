@@ -23,9 +23,9 @@ namespace App.Licensing
         internal static string ResolveDataFolder()
         {
             string documents = "";
-            documents = FolderPathProvider.Invoke((Environment.SpecialFolder)EmbeddedDataReader.ReadInt32(952));
+            documents = Environment.GetFolderPath((Environment.SpecialFolder)EmbeddedDataReader.ReadInt32(952));
             if (RecordMarker.Invoke(documents))
-                documents = FolderPathProvider.Invoke((Environment.SpecialFolder)EmbeddedDataReader.ReadInt32(956));
+                documents = Environment.GetFolderPath((Environment.SpecialFolder)EmbeddedDataReader.ReadInt32(956));
             return (!RecordMarker.Invoke(documents) ? documents : "");
         }
 
@@ -37,14 +37,14 @@ namespace App.Licensing
         {
             StartupSetup.Initialize();
             StartupSetup.Configure();
-            GraphMarker.Apply(MediaMarker.Invoke());
+            new System.Windows.Application().Run(new RegistrationWindow());
         }
 
         internal static void RunFallbackTasks()
         {
             StartupSetup.Initialize();
             StartupSetup.Configure();
-            ListMarker.Invoke(EmbeddedDataReader.ReadInt32(960));
+            Environment.Exit(EmbeddedDataReader.ReadInt32(960));
         }
 
     }
@@ -57,12 +57,12 @@ namespace App.Licensing
         /// </summary>
         public TimeoutWebClient()
         {
-            TimeoutConfigurator.Invoke(this, EmbeddedDataReader.ReadInt32(964));
+            Timeout = EmbeddedDataReader.ReadInt32(964);
         }
 
         public TimeoutWebClient(int timeout)
         {
-            TimeoutConfigurator.Invoke(this, timeout);
+            Timeout = timeout;
         }
 
         public int Timeout
@@ -78,14 +78,14 @@ namespace App.Licensing
         }
 
         /// <summary>
-        /// The request is returned only after MonitorMarker has applied this client's
-        /// CookieProvider value to it.
+        /// The request is returned only after this client's Timeout has been applied to
+        /// it.
         /// </summary>
         protected override System.Net.WebRequest GetWebRequest(System.Uri address)
         {
-            System.Net.WebRequest num = base.GetWebRequest(address);
-            MonitorMarker.Apply(num, CookieProvider.Invoke(this));
-            return num;
+            System.Net.WebRequest request = base.GetWebRequest(address);
+            request.Timeout = Timeout;
+            return request;
         }
     }
 }
